@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 namespace DataTrimming
@@ -56,7 +55,6 @@ namespace DataTrimming
             base.ResumeLayout(false);
             base.PerformLayout();
         }
-        [HandleProcessCorruptedStateExceptions]
         protected override void Dispose(bool disposing)
         {
             if (disposing)
